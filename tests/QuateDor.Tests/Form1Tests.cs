@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
-using System.Linq;
 using System.Windows.Forms;
+using DCXServer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,17 +10,20 @@ namespace QuateDor.Tests
 {
     public class Form1Tests
     {
-        /// <summary>Pumps the form's messages until its login log holds <paramref name="count"/> lines.</summary>
-        internal static string[] WaitForLog(Form1 form, int count)
+        /// <summary>Pumps the thread's messages until <paramref name="done"/> holds, 20 seconds at most.</summary>
+        internal static void Pump(Func<bool> done)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            string[] lines;
-            do
-            {
+            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(20))
                 Application.DoEvents();
-                lines = form.Controls[0].Text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-            } while (lines.Length < count && watch.Elapsed < TimeSpan.FromSeconds(20));
-            return lines;
+        }
+
+        /// <summary>The form's login log, once it holds <paramref name="count"/> lines.</summary>
+        internal static string[] WaitForLog(Form1 form, int count)
+        {
+            Func<string[]> lines = () => form.Controls[0].Text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            Pump(() => lines().Length >= count);
+            return lines();
         }
 
         [Fact]
@@ -34,6 +37,28 @@ namespace QuateDor.Tests
                 Assert.Equal(2, lines.Length);
                 Assert.Contains(lines, l => l.StartsWith("http://localhost:8089/dcx-misatro-ws/services/DCXService: ") && l.Contains("refused"));
                 Assert.Contains(lines, l => l.StartsWith("http://localhost:8089/ws/services/DCXService: ") && l.Contains("refused"));
+            }
+        }
+
+        [Fact]
+        public void Start_WithTheServerOnTheSettingsPort_LogsBothVersions()
+        {
+            Server server = Server.Start(8089);
+            try
+            {
+                using (Form1 form = new Form1())
+                {
+                    form.Show();
+                    string[] lines = WaitForLog(form, 2);
+
+                    Assert.Equal(2, lines.Length);
+                    Assert.Contains("http://localhost:8089/dcx-misatro-ws/services/DCXService: " + Server.Version, lines);
+                    Assert.Contains("http://localhost:8089/ws/services/DCXService: " + Server.Version, lines);
+                }
+            }
+            finally
+            {
+                server.Stop();
             }
         }
     }
