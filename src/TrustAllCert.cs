@@ -20,8 +20,7 @@ namespace QuateDor
             if (errors == SslPolicyErrors.None)
                 return true;
 
-            // SslPolicyErrors is a flags value, so combined errors match no case below and are
-            // rejected without being logged.
+            // Any result other than None refuses the connection; combined errors are logged by the default case.
             switch (errors)
             {
                 case System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors:
@@ -31,12 +30,10 @@ namespace QuateDor
                     myParent.LoginLog("Connection error [" + errors.ToString() + "]");
                     return false;
                 case System.Net.Security.SslPolicyErrors.RemoteCertificateNotAvailable :
+                default:
                     myParent.LoginLog("Connection error [" + errors.ToString() + "]");
                     return false;
             }
-
-            // Any result other than None refuses the connection.
-            return false;
         }
     }
 }

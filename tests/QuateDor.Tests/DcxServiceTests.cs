@@ -206,19 +206,22 @@ namespace QuateDor.Tests
         [Fact]
         public void AsyncCalls_CompletedEventCarriesTheResultOrThrowsTheServersError()
         {
-            string skins = null;
-            Exception error = null;
-            pilot.getSkinListCompleted += (sender, e) => skins = e.Result;
-            production.getPackageStatusCompleted += (sender, e) => error = Record.Exception(() => e.Result);
+            UiThread.Run(() =>
+            {
+                string skins = null;
+                Exception error = null;
+                pilot.getSkinListCompleted += (sender, e) => skins = e.Result;
+                production.getPackageStatusCompleted += (sender, e) => error = Record.Exception(() => e.Result);
 
-            pilot.getSkinListAsync(Alice, AlicePassword, false);
-            production.getPackageStatusAsync(Alice, AlicePassword, false, "DCX999999");
-            Form1Tests.Pump(() => skins != null && error != null);
+                pilot.getSkinListAsync(Alice, AlicePassword, false);
+                production.getPackageStatusAsync(Alice, AlicePassword, false, "DCX999999");
+                Form1Tests.Pump(() => skins != null && error != null);
 
-            Assert.Equal("Classic\nOcean", skins);
-            Assert.IsType<TargetInvocationException>(error);
-            Assert.IsType<SoapException>(error.InnerException);
-            Assert.Contains("unknown package id DCX999999", error.InnerException.Message);
+                Assert.Equal("Classic\nOcean", skins);
+                Assert.IsType<TargetInvocationException>(error);
+                Assert.IsType<SoapException>(error.InnerException);
+                Assert.Contains("unknown package id DCX999999", error.InnerException.Message);
+            });
         }
 
         [Fact]
