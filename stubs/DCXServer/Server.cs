@@ -160,7 +160,7 @@ namespace DCXServer
                 case "createWorkFlowPackage":
                 case "createWorkFlowPackageEx":
                     IEnumerable<XElement> participants = c.Items(c.Field(c.Param(4), "participants"));
-                    return Store(account, participants.Select(p => c.Field(p, "email").Value), "", "", new List<string>()).Id;
+                    return Store(account, participants.Select(p => (string)c.Field(p, "email")), "", "", new List<string>()).Id;
                 case "getPackageStatus":
                     return Find(c.Str(3)).Status;
                 case "getPackageStatusTypes":
@@ -303,7 +303,8 @@ namespace DCXServer
 
             public XElement Field(XElement s, string name)
             {
-                return Resolve(s.Elements().First(x => x.Name.LocalName == name));
+                XElement e = s == null ? null : s.Elements().FirstOrDefault(x => x.Name.LocalName == name);
+                return e == null ? null : Resolve(e);
             }
 
             public string Str(int i)

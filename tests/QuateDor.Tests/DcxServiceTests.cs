@@ -240,6 +240,10 @@ namespace QuateDor.Tests
             Assert.Contains("no recipient", Assert.Throws<SoapException>(() => PilotSend("x")).Message);
             Assert.Contains("no recipient", Assert.Throws<SoapException>(
                 () => production.sendPackage(Alice, AlicePassword, false, "x", new string[0], "m", false, "", null, null)).Message);
+            Assert.Contains("no recipient", Assert.Throws<SoapException>(
+                () => pilot.createWorkFlowPackage(Alice, AlicePassword, false, null, new MISATRO.WorkFlow())).Message);
+            Assert.Contains("no recipient", Assert.Throws<SoapException>(
+                () => production.createWorkFlowPackage(Alice, AlicePassword, false, null, null)).Message);
 
             Assert.Equal(sent, pilot.getPackageTrackingIds(Alice, AlicePassword, false, ""));
             Assert.Equal("Sent", production.getPackageStatus(Alice, AlicePassword, false, sent));
