@@ -244,6 +244,9 @@ namespace QuateDor.Tests
                 () => pilot.createWorkFlowPackage(Alice, AlicePassword, false, null, new MISATRO.WorkFlow())).Message);
             Assert.Contains("no recipient", Assert.Throws<SoapException>(
                 () => production.createWorkFlowPackage(Alice, AlicePassword, false, null, null)).Message);
+            MellemexMISATRO.DCXService impatient = new MellemexMISATRO.DCXService { Url = production.Url, Timeout = 1 };
+            for (int i = 0; i < 500; i++)
+                Record.Exception(() => impatient.getSkinList(Alice, AlicePassword, false));
 
             Assert.Equal(sent, pilot.getPackageTrackingIds(Alice, AlicePassword, false, ""));
             Assert.Equal("Sent", production.getPackageStatus(Alice, AlicePassword, false, sent));
